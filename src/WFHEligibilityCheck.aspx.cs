@@ -9,7 +9,7 @@ public partial class Transactions_WFHEligibilityCheck : Base.BasePage
     {
         base.Page_Load(sender, e);
 
-        string empID = Convert.ToString(Request.QueryString["EmpId"]).Trim();
+        string empID = Convert.ToString(Request.QueryString["EmpId"] ?? string.Empty).Trim();
 
         // Discards anything the base page already buffered, so the reply holds only the result
         // word.
