@@ -1,0 +1,1 @@
+<%@ Page Language="C#" CodeFile="WFHEligibilityCheck.aspx.cs" Inherits="Transactions_WFHEligibilityCheck" %>
